@@ -1,0 +1,18 @@
+using System.Runtime.CompilerServices;
+using ADODB;
+
+namespace MelnoRio
+{
+	public enum __MIDL___MIDL_itf_op_base_0001_0076_0001
+	{
+		/// <summary>
+		/// Numbering starts at 1, so a default zero matches no state.
+		/// </summary>
+		calrebexStateOK = 1,
+		calrebexStateInvalidDB = 2,
+		calrebexStateOldDB = 3,
+		calrebexStateOldProgram = 4,
+		calrebexStateInvalidCheckSum = 5,
+		calrebexStateChangedDBPass = 6
+	}
+}
